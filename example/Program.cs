@@ -14,24 +14,23 @@ namespace lomodloin_example
 {
     public static class Program
     {
-        private static readonly string[] sAllScreens = { "lomodloinent", "lomodloinmain", "lomodloinpnlty", "lomodlointcd", "lomodlointerms" };
+        public static readonly string[] sAllScreens = { "lomodloinent", "lomodloinmain", "lomodloinpnlty", "lomodlointcd", "lomodlointerms" };
 
         public static int Main(string[] args)
         {
             SessionManager ISManager = new SessionManager();
             HttpContext.Current = StartRequest(ISManager);
-            Assembly asmScreens = Assembly.Load("lomodloin");
             int nExitCode = 0;
             foreach (string sScreen in args.Length > 0 ? args : sAllScreens)
             {
-                Type typeScreen = asmScreens.GetType("lomodloin_." + sScreen);
-                if (typeScreen == null || !typeof(IILBO).IsAssignableFrom(typeScreen))
+                object objScreen = CreateScreen(sScreen);
+                if (objScreen == null)
                 {
                     Console.Error.WriteLine(sScreen + ": no such screen");
                     nExitCode = 1;
                     continue;
                 }
-                RunRequest(sScreen, Activator.CreateInstance(typeScreen), ISManager);
+                RunRequest(sScreen, objScreen, ISManager);
             }
             Console.WriteLine("Session messages:");
             foreach (string[] sEntry in ((Message)ISManager.GetMessageObject()).Entries)
@@ -39,6 +38,16 @@ namespace lomodloin_example
                 Console.WriteLine(string.Join(" | ", sEntry));
             }
             return nExitCode;
+        }
+
+        /// <summary>
+        /// Creates lomodloin_.sScreen from the lomodloin assembly by name, as the runtime loads a
+        /// screen; null when no screen has that name.
+        /// </summary>
+        public static object CreateScreen(string sScreen)
+        {
+            Type typeScreen = Assembly.Load("lomodloin").GetType("lomodloin_." + sScreen);
+            return typeScreen != null && typeof(IILBO).IsAssignableFrom(typeScreen) ? Activator.CreateInstance(typeScreen) : null;
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace lomodloin_.Tests
             HttpContext.Current = Program.StartRequest(ISManager);
             try
             {
-                ((IILBO)Screens.Create(sScreen)).FillMessageObject("screen : GetControl()", "ILBO0004", "control failed");
+                ((IILBO)Program.CreateScreen(sScreen)).FillMessageObject("screen : GetControl()", "ILBO0004", "control failed");
             }
             finally
             {
@@ -29,7 +29,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void FillMessageObject_returns_quietly_without_a_session_manager(string sScreen)
         {
-            IILBO ilbo = (IILBO)Screens.Create(sScreen);
+            IILBO ilbo = (IILBO)Program.CreateScreen(sScreen);
             SessionManager ISManager = new SessionManager();
             HttpContext.Current = null;
             ilbo.FillMessageObject("screen : GetControl()", "ILBO0004", "control failed");

@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Xml;
+using lomodloin_example;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -22,7 +22,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Setup_hooks_answer_true_and_leave_the_context_collection_as_passed(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IIlboCallOut callout = (IIlboCallOut)screen;
             ISessionManager ISManager = new SessionManager();
             IContext ISMContext = (IContext)screen;
@@ -63,7 +63,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Controls_answer_null(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IIlboCallOut callout = (IIlboCallOut)screen;
             string sControlID = "btn1";
 
@@ -80,7 +80,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Data_items_answer_empty_and_one_instance_after_being_set(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IILBO ilbo = (IILBO)screen;
             IIlboCallOut callout = (IIlboCallOut)screen;
             string sLinkID = "link1";
@@ -115,7 +115,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Global_variables_answer_null(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IIlboCallOut callout = (IIlboCallOut)screen;
             string sVariable = "var1";
 
@@ -128,7 +128,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Screen_data_leaves_the_screen_node_as_it_was(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IILBO ilbo = (IILBO)screen;
             IIlboCallOut callout = (IIlboCallOut)screen;
             XmlDocument xmlDoc = new XmlDocument();
@@ -165,7 +165,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Tasks_answer_true_with_an_empty_target_url(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IIlboCallOut callout = (IIlboCallOut)screen;
             IContext ISMContext = (IContext)screen;
             ISessionManager ISManager = new SessionManager();
@@ -207,7 +207,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Asynchronous_hooks_answer_true_and_leave_the_service_result(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IIlboCallOut callout = (IIlboCallOut)screen;
             IContext ISMContext = (IContext)screen;
             ISessionManager ISManager = new SessionManager();
@@ -241,7 +241,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Services_answer_true(string sScreen)
         {
-            IIlboCallOut callout = (IIlboCallOut)Screens.Create(sScreen);
+            IIlboCallOut callout = (IIlboCallOut)Program.CreateScreen(sScreen);
             string sServiceName = "service1";
 
             Assert.True(callout.ExecuteService_Start(ref sServiceName));
@@ -253,7 +253,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Pre_processing_answers_true(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IILBO ilbo = (IILBO)screen;
             IIlboCallOut callout = (IIlboCallOut)screen;
 
@@ -288,7 +288,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Context_values_answer_true_and_their_stages_null(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IContext ISMContext = (IContext)screen;
             IIlboCallOut callout = (IIlboCallOut)screen;
             string sContextName = "ctx1";
@@ -314,7 +314,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Display_url_answers_empty(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             IIlboCallOut callout = (IIlboCallOut)screen;
             string sTabName = "main";
 
@@ -328,7 +328,7 @@ namespace lomodloin_.Tests
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
         public void Error_handler_stages_leave_the_exception_in_place(string sScreen)
         {
-            object screen = Screens.Create(sScreen);
+            object screen = Program.CreateScreen(sScreen);
             MethodInfo[] errHdlrs = typeof(IIlboCallOut).GetMethods().Where(m => m.Name.EndsWith("_ErrHdlr")).ToArray();
             Assert.NotEmpty(errHdlrs);
             foreach (MethodInfo errHdlr in errHdlrs)

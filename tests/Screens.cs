@@ -1,24 +1,24 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using lomodloin_example;
 using Xunit;
 
 namespace lomodloin_.Tests
 {
     /// <summary>
-    /// The five screens, created by name as the runtime creates them.
+    /// The names of the five screens, that each Theory runs over.
     /// </summary>
     public static class Screens
     {
-        public static readonly TheoryData<string> Names = new TheoryData<string>
-        {
-            "lomodloinent", "lomodloinmain", "lomodloinpnlty", "lomodlointcd", "lomodlointerms"
-        };
+        public static readonly TheoryData<string> Names = new TheoryData<string>();
 
-        public static object Create(string sScreen)
+        static Screens()
         {
-            return Activator.CreateInstance(typeof(lomodloinmain).Assembly.GetType("lomodloin_." + sScreen, true));
+            foreach (string sScreen in Program.sAllScreens)
+            {
+                Names.Add(sScreen);
+            }
         }
     }
 
