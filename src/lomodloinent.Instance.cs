@@ -263,10 +263,9 @@ namespace lomodloin_
         {
             try
             {
-                // Returns boxed true for every name, whereas the GetContextValue_* callout hooks
-                // return null. A caller that casts the result to bool succeeds here but would get
-                // null from the hooks.
-                return true;
+                // Returns null for every name, as the GetContextValue_* callout hooks do, so the
+                // runtime's own context value stands.
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1588,7 +1587,7 @@ namespace lomodloin_
             }
         }
          /// <summary>
-         /// Returns null, unlike the IContext GetContextValue member, which returns true.
+         /// Returns null, as the IContext GetContextValue member does.
          /// </summary>
          public object GetContextValue_Start(ref string sContextName,ref Dictionary<string, object> htContextItems)
         {

@@ -370,9 +370,9 @@ namespace lomodloin_
         {
             try
             {
-                // The value returned is a boxed true, not null, whatever context name is asked
-                // for. The GetContextValue_Start and _End hooks return null instead.
-                return true;
+                // The value returned is null whatever context name is asked for, as the
+                // GetContextValue_Start and _End hooks return.
+                return null;
             }
             catch (Exception e)
             {

@@ -276,8 +276,8 @@ namespace lomodloin_
         {
             try
             {
-                // Every context name yields a boxed true, not null.
-                return true;
+                // Every context name yields null.
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1880,8 +1880,8 @@ namespace lomodloin_
         /// </summary>
         public Object GetContextValue_Start(ref string sContextName, ref Dictionary<string, Object> htContextItems)
         {
-            // The GetContextValue stages share ILBO0014. They return null for every name, unlike
-            // the non-staged GetContextValue, which returns a boxed true.
+            // The GetContextValue stages share ILBO0014. They return null for every name, as the
+            // non-staged GetContextValue does.
             try
             {
                 return null;

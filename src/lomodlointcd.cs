@@ -264,9 +264,8 @@ namespace lomodloin_
         {
             try
             {
-                // Returns a boxed true for every context name. The GetContextValue_* hooks below
-                // return null, so callers must not treat the two as interchangeable.
-                object retValue = true;
+                // Returns null for every context name, as the GetContextValue_* hooks below do.
+                object retValue = null;
                 return retValue;
             }
             catch (Exception ex)
@@ -1789,8 +1788,7 @@ namespace lomodloin_
         ///Dictionary
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            // Every stage returns null, as opposed to the true returned by the interface
-            // GetContextValue.
+            // Every stage returns null, as the interface GetContextValue does.
             try
             {
                 object retValue = null;

@@ -260,15 +260,13 @@ namespace lomodloin_
 	}
 
 	/// <summary>
-	/// Returns the boxed value true for every context name, while GetContextValue_Start and
-	/// GetContextValue_End return null. Callers that test for null will see different results from
-	/// the two paths.
+	/// Returns null for every context name, as GetContextValue_Start and GetContextValue_End do.
 	/// </summary>
 	public object GetContextValue(string sContextName)
 	{
 		try
 		{
-			return true;
+			return null;
 		}
 		catch(Exception ex)
 		{

@@ -286,7 +286,7 @@ namespace lomodloin_.Tests
 
         [Theory]
         [MemberData(nameof(Screens.Names), MemberType = typeof(Screens))]
-        public void Context_values_answer_true_and_their_stages_null(string sScreen)
+        public void Context_values_answer_null_and_so_do_their_stages(string sScreen)
         {
             object screen = Program.CreateScreen(sScreen);
             IContext ISMContext = (IContext)screen;
@@ -301,7 +301,7 @@ namespace lomodloin_.Tests
             callout.SetContextValue_End(ref sContextName, ref sContextValue, ref items.Table);
             callout.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref items.Dict, ref ex);
             callout.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref items.Table, ref ex);
-            Assert.Equal(true, ISMContext.GetContextValue(sContextName));
+            Assert.Null(ISMContext.GetContextValue(sContextName));
             Assert.Null(callout.GetContextValue_Start(ref sContextName, ref items.Dict));
             Assert.Null(callout.GetContextValue_Start(ref sContextName, ref items.Table));
             Assert.Null(callout.GetContextValue_End(ref sContextName, ref items.Dict));
