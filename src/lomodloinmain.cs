@@ -221,14 +221,14 @@ namespace lomodloin_
         /// </summary>
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            // The result is true, so the caller treats the task as performed by the standard flow.
-            bool bFunctionReturnValue = true;
             // An out parameter must be assigned on every path that returns. Assigning it before
             // the try covers both the normal return and the catch path.
             sTargetURL = "";
             try
             {
-                return bFunctionReturnValue;
+                // The result is true, so the caller treats the task as performed by the standard
+                // flow.
+                return true;
             }
             catch (Exception e)
             {
@@ -1707,9 +1707,7 @@ namespace lomodloin_
         {
             try
             {
-                object objReturn = null;
-
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1733,9 +1731,7 @@ namespace lomodloin_
         {
             try
             {
-                object objReturn = null;
-
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {
@@ -1759,9 +1755,7 @@ namespace lomodloin_
         {
             try
             {
-                object objReturn = null;
-
-                return objReturn;
+                return null;
             }
             catch (Exception e)
             {

@@ -28,8 +28,7 @@ namespace lomodloin_
             // Returns null, meaning this screen supplies no control for any id.
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -48,8 +47,7 @@ namespace lomodloin_
             try
             {
                 // Returns an empty string for every link, item and instance.
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -94,10 +92,8 @@ namespace lomodloin_
         {
             try
             {
-                IGlobalVariable var;
-                // Assigns and returns null in one expression, so no global variable is ever
-                // supplied.
-                return var = null;
+                // No global variable is ever supplied.
+                return null;
             }
             catch (Exception ex)
             {
@@ -131,8 +127,7 @@ namespace lomodloin_
             {
                 // Reports one instance for every data item. A caller that loops over instances
                 // will visit exactly one.
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -265,8 +260,7 @@ namespace lomodloin_
             try
             {
                 // Returns null for every context name, as the GetContextValue_* hooks below do.
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -695,8 +689,7 @@ namespace lomodloin_
             // this hook.
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -709,8 +702,7 @@ namespace lomodloin_
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -724,8 +716,7 @@ namespace lomodloin_
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -738,8 +729,7 @@ namespace lomodloin_
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -752,8 +742,7 @@ namespace lomodloin_
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -766,8 +755,7 @@ namespace lomodloin_
         {
             try
             {
-                IControl ctl = null;
-                return ctl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -787,8 +775,7 @@ namespace lomodloin_
             {
                 // The string and long arguments are passed by ref. Changing them here would alter
                 // the link id, item name or instance seen by the caller after the hook.
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -802,8 +789,7 @@ namespace lomodloin_
         {
             try
             {
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -817,8 +803,7 @@ namespace lomodloin_
         {
             try
             {
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -832,8 +817,7 @@ namespace lomodloin_
         {
             try
             {
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -846,8 +830,7 @@ namespace lomodloin_
         {
             try
             {
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -860,8 +843,7 @@ namespace lomodloin_
         {
             try
             {
-                string val = "";
-                return val;
+                return "";
             }
             catch (Exception ex)
             {
@@ -889,8 +871,7 @@ namespace lomodloin_
             try
             {
                 // Like the interface method, every stage reports a count of 1.
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -904,8 +885,7 @@ namespace lomodloin_
         {
             try
             {
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -920,8 +900,7 @@ namespace lomodloin_
         {
             try
             {
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -935,8 +914,7 @@ namespace lomodloin_
         {
             try
             {
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -950,8 +928,7 @@ namespace lomodloin_
         {
             try
             {
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -965,8 +942,7 @@ namespace lomodloin_
         {
             try
             {
-                long instanceCount = 1;
-                return instanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1082,8 +1058,7 @@ namespace lomodloin_
             // parameters. It always yields null.
             try
             {
-                IGlobalVariable variable = null;
-                return variable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1098,8 +1073,7 @@ namespace lomodloin_
         {
             try
             {
-                IGlobalVariable variable = null;
-                return variable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1791,8 +1765,7 @@ namespace lomodloin_
             // Every stage returns null, as the interface GetContextValue does.
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1807,8 +1780,7 @@ namespace lomodloin_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1821,8 +1793,7 @@ namespace lomodloin_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1836,8 +1807,7 @@ namespace lomodloin_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1851,8 +1821,7 @@ namespace lomodloin_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1867,8 +1836,7 @@ namespace lomodloin_
         {
             try
             {
-                object retValue = null;
-                return retValue;
+                return null;
             }
             catch (Exception ex1)
             {
