@@ -168,12 +168,8 @@ namespace lomodloin_
             {
                 // The whole node's OuterXml goes into the message, so a large screen document
                 // produces a long message entry.
-                string[] args =
-                {
-                    "ep_ui_prf : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("ep_ui_prf : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -232,12 +228,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "ep_ui_prf : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("ep_ui_prf : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -300,12 +292,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "ep_ui_prf : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("ep_ui_prf : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -317,12 +305,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "ep_ui_prf : GetTaskData(", "sTabName = \"", sTabName, "\", ",
-                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0017", e.Message);
+                FillMessageObject(string.Concat("ep_ui_prf : GetTaskData(", "sTabName = \"", sTabName, "\", ",
+                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1045,12 +1029,8 @@ namespace lomodloin_
             {
                 // The error text is built in the same format as in PerformTask above, but with the
                 // "lomodloinmain" prefix instead of "ep_ui_prf".
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1065,12 +1045,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1085,12 +1061,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1105,12 +1077,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1125,12 +1093,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1145,12 +1109,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1169,12 +1129,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1189,12 +1145,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1209,12 +1161,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1229,12 +1177,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1253,12 +1197,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1273,12 +1213,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
-                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0009", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : PerformTask(", "sControlID = \"", sControlID, "\", ",
+                    " sEventName = \"", sEventName, "\", ", "sEventDetails = \"", sEventDetails, "\")"), "ILBO0009", e.Message);
 
                 return false;
             }
@@ -1292,12 +1228,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1309,12 +1241,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1331,12 +1259,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1348,12 +1272,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1366,12 +1286,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1383,12 +1299,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1401,12 +1313,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1418,12 +1326,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0010", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : UpdateScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1854,12 +1758,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1870,12 +1770,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1886,12 +1782,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1902,12 +1794,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1918,12 +1806,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1934,12 +1818,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
-                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0016", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetScreenData(", "sTabName = \"", sTabName, "\", ",
+                    "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\")"), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1954,12 +1834,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetTaskData(", "sTabName = \"", sTabName, "\", ",
-                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0017", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetTaskData(", "sTabName = \"", sTabName, "\", ",
+                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1971,12 +1847,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetTaskData(", "sTabName = \"", sTabName, "\", ",
-                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0017", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetTaskData(", "sTabName = \"", sTabName, "\", ",
+                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
 
@@ -1988,12 +1860,8 @@ namespace lomodloin_
             }
             catch (Exception e)
             {
-                string[] args =
-                {
-                    "lomodloinmain : GetTaskData(", "sTabName = \"", sTabName, "\", ",
-                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"
-                };
-                FillMessageObject(string.Concat(args), "ILBO0017", e.Message);
+                FillMessageObject(string.Concat("lomodloinmain : GetTaskData(", "sTabName = \"", sTabName, "\", ",
+                    "sTaskName = \"", sTaskName, "\",  ", "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml, "\" )"), "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             }
 
