@@ -84,7 +84,6 @@ namespace lomodloin_
 		}
 	}//end of UpdateScreenData
 
-	#region Custom Methods(Not to be included for 2.0 integration)
 	/// <summary>
 	/// A null result means no global variable is supplied by this hook.
 	/// </summary>
@@ -182,7 +181,6 @@ namespace lomodloin_
 		}
 	}//end of PreProcess3
 
-	#endregion Custom Methods(Not to be included for 2.0 integration)
 	/// <summary>
 	/// Adds nothing to the reset of controls. Failures are logged under ILBO0002.
 	/// </summary>
@@ -198,7 +196,6 @@ namespace lomodloin_
 		}
 	}//end of ResetControls
 
-	#region New Methods(To be included for 2.0 integration)
 	/// <summary>
 	/// Leaves the screen data node as it is received.
 	/// </summary>
@@ -275,7 +272,6 @@ namespace lomodloin_
 		}
 	}
 
-	#endregion New Methods(To be included for 2.0 integration)
 		/// <summary>
 		/// The constructor-stage hooks rethrow without calling FillMessageObject, so a failure here
 		/// leaves no entry in the session messages. Returning true lets construction continue.
