@@ -1957,8 +1957,8 @@ namespace lomodloin_
                 // Requires a current HTTP request with session state. Without either, or if the
                 // stored object is not an ISessionManager, this line throws and the catch below
                 // discards it.
-                ISessionManager IGlobalContext = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = IGlobalContext.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments are passed in the order number, message, method, which differs
                 // from this method's own parameter order.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
