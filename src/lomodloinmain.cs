@@ -11,7 +11,6 @@ using System.Linq.Expressions;
 
 namespace lomodloin_
 {
-    using System.Resources;
     using Ramco.VW.RT.Web.Core;
     using Ramco.VW.RT.State;
     using Ramco.VW.RT.Web.Controls;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Web;
 using System.Data.SqlClient;
-using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
@@ -2414,7 +2413,7 @@ namespace lomodloin_
                 // trailing "5" are passed through unchanged from every caller.
                 Msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception exe)
+            catch (Exception)
             {
 
 
